@@ -1,0 +1,1 @@
+new LD22.Main().Run();
