@@ -4,8 +4,8 @@ namespace LD22
 	{
 		public static Main Game;
 		public SpriteFont Font;
-		public Scene Scene = new Scene();
-		public Level Level = new Level();
+		public Scene Scene = new();
+		public Level Level = new();
 		SpriteBatch batch;
 
 		public int ScreenHeight => GraphicsDevice.Viewport.Height;

@@ -15,7 +15,7 @@ namespace LD22
 
 	class Scene
 	{
-		public List<SceneLayer> Layers = new List<SceneLayer>();
+		public List<SceneLayer> Layers = new();
 
 		public void Update(float ElapsedTime)
 		{

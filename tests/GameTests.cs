@@ -21,6 +21,7 @@ public class GameTests
 			game.Scene.Update(time);
 		}
 		Press(Keys.Enter, 5);
+		Press(Keys.Enter, 0);
 		Assert.AreEqual(2, game.Scene.Layers.Count);
 		Press(Keys.Escape, 0);
 		game.RunOneFrame();
